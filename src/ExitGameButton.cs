@@ -25,15 +25,14 @@ public class ExitGameButton : MonoBehaviour {
 				guiTexture.HitTest(ts.position)) {
 				//Dokunulan obje sayisini 1 artir
 				touchCount++;
-				// Only a touch that ends over the button puts the normal image back.
 				guiTexture.texture = ExitGamePressed;
 
 			}
 			//Eger dokunma hareketi sonlandiysa uygulamayi kapatmak ve texture'u sifirlamak icin
-			else if (ts.phase == TouchPhase.Ended &&
-			    guiTexture.HitTest(ts.position)) {
-				//Fonksiyon cagrilir
-				Application.Quit();
+			else if (ts.phase == TouchPhase.Ended) {
+				if (guiTexture.HitTest(ts.position))
+					//Fonksiyon cagrilir
+					Application.Quit();
 				// Quit does not stop this method, so the normal image is still set; in the editor
 				// Quit is ignored.
 				guiTexture.texture = ExitGameTexture;

@@ -7,8 +7,7 @@ using UnityEngine;
 public class QuitApp : MonoBehaviour{
 
 	public void Update() {
-		// GetKey stays true while Escape is held, so Quit is requested every frame.
-		if (Input.GetKey(KeyCode.Escape))
+		if (Input.GetKeyDown(KeyCode.Escape))
 		{
 			Application.Quit();
 		}
